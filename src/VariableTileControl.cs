@@ -20,8 +20,7 @@ namespace LifestyleTemplate.VariableTemplate
         /// </summary>
         protected override void PrepareContainerForItemOverride(DependencyObject element, object item)
         {
-            // Exact type match: subclasses and other types fall through every branch and never
-            // reach base preparation.
+            // Exact type match: subclasses and other types get no spans, only base preparation.
             if (item.GetType() == typeof(HubPageDataItem))
             {
                 HubPageDataItem dataItem = item as HubPageDataItem;
@@ -48,6 +47,10 @@ namespace LifestyleTemplate.VariableTemplate
                 DetailPageDataItem dataItem = item as DetailPageDataItem;
                 element.SetValue(VariableSizedWrapGrid.ColumnSpanProperty, dataItem.ColSpan);
                 element.SetValue(VariableSizedWrapGrid.RowSpanProperty, dataItem.RowSpan);
+                base.PrepareContainerForItemOverride(element, item);
+            }
+            else
+            {
                 base.PrepareContainerForItemOverride(element, item);
             }
         }
